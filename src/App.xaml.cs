@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace aReader
+{	
+	public partial class App : Application
+	{
+	}
+}
