@@ -1,0 +1,12 @@
+// Stands in for Microsoft's Ribbon for WPF library (RibbonControlsLibrary), which no registry serves:
+// a small working replacement built on plain WPF controls, with only what aReader uses.
+using System.Windows.Controls;
+
+namespace Microsoft.Windows.Controls.Ribbon {
+
+    /// <summary>
+    /// A label inside a ribbon group.
+    /// </summary>
+    public class RibbonLabel : Label {
+    }
+}
