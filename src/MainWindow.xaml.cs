@@ -20,7 +20,7 @@ namespace aReader {
         }
 
         /// <summary>
-        /// The previous document is closed before the new file is opened. If the dialog is
+        /// The previous document is closed once the new file is opened. If the dialog is
         /// cancelled, the current document stays shown.
         /// </summary>
         private void open(object sender, ExecutedRoutedEventArgs e) {
@@ -31,16 +31,12 @@ namespace aReader {
 
 			if (openfiledialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
-				if (_xpsDocument != null)
-				{
-					_xpsDocument.Close();
-				}
-
 				// On an access error this returns early, so the viewer and the stored file name
 				// keep their previous values.
+				XpsDocument xpsDocument;
 				try
 				{
-					_xpsDocument = new XpsDocument(openfiledialog.FileName, FileAccess.Read);
+					xpsDocument = new XpsDocument(openfiledialog.FileName, FileAccess.Read);
 				}
 				catch (UnauthorizedAccessException)
 				{
@@ -48,6 +44,11 @@ namespace aReader {
 					return;
 				}
 
+				if (_xpsDocument != null)
+				{
+					_xpsDocument.Close();
+				}
+				_xpsDocument = xpsDocument;
 				documentViewer1.Document = _xpsDocument.GetFixedDocumentSequence();
 				_fileName = openfiledialog.FileName;
 			}
@@ -105,7 +106,13 @@ namespace aReader {
         }
 
         private void help(object sender, ExecutedRoutedEventArgs e) {
-            System.Diagnostics.Process.Start(@"C:\Program Files\aReader\Help aReader.chm");
+            string helpFile = @"C:\Program Files\aReader\Help aReader.chm";
+            try {
+                System.Diagnostics.Process.Start(helpFile);
+            }
+            catch (System.ComponentModel.Win32Exception) {
+                MessageBox.Show(string.Format("Unable to open {0}", helpFile));
+            }
         }
 
         private void print(object sender, ExecutedRoutedEventArgs e) {
